@@ -1,0 +1,22 @@
+using Browser.Infrastructure;
+using Microsoft.Practices.Prism.Modularity;
+using Microsoft.Practices.Unity;
+
+
+namespace Services
+{
+    public class ServicesModule : IModule
+    {
+        private IUnityContainer _container;
+
+        public ServicesModule(IUnityContainer container)
+        {
+            _container = container;
+        }
+
+        public void Initialize()
+        {
+            _container.RegisterType<ISearchService, SearchService>(new ContainerControlledLifetimeManager());
+        }
+    }
+}
