@@ -1,6 +1,7 @@
 using Browser.Infrastructure;
 using Microsoft.Practices.Prism.Modularity;
-using Microsoft.Practices.Unity;
+using Unity;
+using Unity.Lifetime;
 
 
 namespace Services

@@ -1,0 +1,6 @@
+namespace Models.Classification
+{
+    public class SelectionsModel
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using Models.Classification;
+
+
+namespace Models
+{
+    public interface ISearchModel
+    {
+        string CollectKeyword();
+
+        SelectionsModel CollectSelections();
+    }
+
+    public interface IResultsModel
+    {
+    }
+}
