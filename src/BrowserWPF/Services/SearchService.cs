@@ -19,9 +19,9 @@ namespace Services
             return _service.Search(query.CollectKeyword(), query.CollectSelections());
         }
 
-        public ulong Count(string collectKeyword, SelectionsModel collectSelections)
+        public ulong Count(string keyword, SelectionsModel selections)
         {
-            return _service.Count(collectKeyword, collectSelections);
+            return _service.Count(keyword, selections);
         }
     }
 }
